@@ -282,7 +282,7 @@ namespace AxThreed
         [DispId(-512)]
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public override Font Font
+        public override System.Drawing.Font Font
         {
             get
             {
@@ -1639,6 +1639,395 @@ namespace AxThreed
             {
                 OnPictureFrameChangedEvent(sender, e);
             }
+        }
+    }
+
+    public delegate void DSSOptionEvents_ClickEventHandler(object sender, DSSOptionEvents_ClickEvent e);
+
+    public class DSSOptionEvents_ClickEvent
+    {
+        public short value;
+
+        public DSSOptionEvents_ClickEvent(short value)
+        {
+            this.value = value;
+        }
+    }
+
+    public delegate void DSSOptionEvents_KeyDownEventHandler(object sender, DSSOptionEvents_KeyDownEvent e);
+
+    public class DSSOptionEvents_KeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+
+        public DSSOptionEvents_KeyDownEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void DSSOptionEvents_KeyPressEventHandler(object sender, DSSOptionEvents_KeyPressEvent e);
+
+    public class DSSOptionEvents_KeyPressEvent
+    {
+        public short keyAscii;
+
+        public DSSOptionEvents_KeyPressEvent(short keyAscii)
+        {
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    public delegate void DSSOptionEvents_KeyUpEventHandler(object sender, DSSOptionEvents_KeyUpEvent e);
+
+    public class DSSOptionEvents_KeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+
+        public DSSOptionEvents_KeyUpEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void DSSOptionEvents_MouseDownEventHandler(object sender, DSSOptionEvents_MouseDownEvent e);
+
+    public class DSSOptionEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSOptionEvents_MouseDownEvent(short button, short shift, float x, float y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSOptionEvents_MouseMoveEventHandler(object sender, DSSOptionEvents_MouseMoveEvent e);
+
+    public class DSSOptionEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSOptionEvents_MouseMoveEvent(short button, short shift, float x, float y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSOptionEvents_MouseUpEventHandler(object sender, DSSOptionEvents_MouseUpEvent e);
+
+    public class DSSOptionEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSOptionEvents_MouseUpEvent(short button, short shift, float x, float y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSOptionEvents_DblClickEventHandler(object sender, DSSOptionEvents_DblClickEvent e);
+
+    public class DSSOptionEvents_DblClickEvent
+    {
+        public short value;
+
+        public DSSOptionEvents_DblClickEvent(short value)
+        {
+            this.value = value;
+        }
+    }
+
+    public delegate void DSSOptionEvents_MouseEnterEventHandler(object sender, DSSOptionEvents_MouseEnterEvent e);
+
+    public class DSSOptionEvents_MouseEnterEvent
+    {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSOptionEvents_MouseEnterEvent(short button, short shift, float x, float y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSOptionEvents_MouseExitEventHandler(object sender, DSSOptionEvents_MouseExitEvent e);
+
+    public class DSSOptionEvents_MouseExitEvent
+    {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSOptionEvents_MouseExitEvent(short button, short shift, float x, float y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSOptionEvents_OLEStartDragEventHandler(object sender, DSSOptionEvents_OLEStartDragEvent e);
+
+    public class DSSOptionEvents_OLEStartDragEvent
+    {
+        public object data;
+        public int allowedEffects;
+
+        public DSSOptionEvents_OLEStartDragEvent(object data, int allowedEffects)
+        {
+            this.data = data;
+            this.allowedEffects = allowedEffects;
+        }
+    }
+
+    public delegate void DSSOptionEvents_OLEGiveFeedbackEventHandler(object sender, DSSOptionEvents_OLEGiveFeedbackEvent e);
+
+    public class DSSOptionEvents_OLEGiveFeedbackEvent
+    {
+        public int effect;
+        public bool defaultCursors;
+
+        public DSSOptionEvents_OLEGiveFeedbackEvent(int effect, bool defaultCursors)
+        {
+            this.effect = effect;
+            this.defaultCursors = defaultCursors;
+        }
+    }
+
+    public delegate void DSSOptionEvents_OLESetDataEventHandler(object sender, DSSOptionEvents_OLESetDataEvent e);
+
+    public class DSSOptionEvents_OLESetDataEvent
+    {
+        public object data;
+        public short dataFormat;
+
+        public DSSOptionEvents_OLESetDataEvent(object data, short dataFormat)
+        {
+            this.data = data;
+            this.dataFormat = dataFormat;
+        }
+    }
+
+    public delegate void DSSOptionEvents_OLECompleteDragEventHandler(object sender, DSSOptionEvents_OLECompleteDragEvent e);
+
+    public class DSSOptionEvents_OLECompleteDragEvent
+    {
+        public int effect;
+
+        public DSSOptionEvents_OLECompleteDragEvent(int effect)
+        {
+            this.effect = effect;
+        }
+    }
+
+    public delegate void DSSOptionEvents_OLEDragOverEventHandler(object sender, DSSOptionEvents_OLEDragOverEvent e);
+
+    public class DSSOptionEvents_OLEDragOverEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+        public short state;
+
+        public DSSOptionEvents_OLEDragOverEvent(object data, int effect, short button, short shift, float x, float y, short state)
+        {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+            this.state = state;
+        }
+    }
+
+    public delegate void DSSOptionEvents_OLEDragDropEventHandler(object sender, DSSOptionEvents_OLEDragDropEvent e);
+
+    public class DSSOptionEvents_OLEDragDropEvent
+    {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSOptionEvents_OLEDragDropEvent(object data, int effect, short button, short shift, float x, float y)
+        {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// Receives the control's events and raises them on the wrapper, with the wrapper as sender.
+    /// What a handler writes to the field of a ref argument is handed back to the control.
+    /// </summary>
+    public class AxSSOptionEventMulticaster : Threed.DSSOptionEvents
+    {
+        private AxSSOption parent;
+
+        public AxSSOptionEventMulticaster(AxSSOption parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void Click(short value)
+        {
+            DSSOptionEvents_ClickEvent clickEvent = new DSSOptionEvents_ClickEvent(value);
+            parent.RaiseOnClickEvent(parent, clickEvent);
+        }
+
+        public virtual void KeyDown(ref short keyCode, short shift)
+        {
+            DSSOptionEvents_KeyDownEvent keyDownEvent = new DSSOptionEvents_KeyDownEvent(keyCode, shift);
+            parent.RaiseOnKeyDownEvent(parent, keyDownEvent);
+            keyCode = keyDownEvent.keyCode;
+        }
+
+        public virtual void KeyPress(ref short keyAscii)
+        {
+            DSSOptionEvents_KeyPressEvent keyPressEvent = new DSSOptionEvents_KeyPressEvent(keyAscii);
+            parent.RaiseOnKeyPressEvent(parent, keyPressEvent);
+            keyAscii = keyPressEvent.keyAscii;
+        }
+
+        public virtual void KeyUp(ref short keyCode, short shift)
+        {
+            DSSOptionEvents_KeyUpEvent keyUpEvent = new DSSOptionEvents_KeyUpEvent(keyCode, shift);
+            parent.RaiseOnKeyUpEvent(parent, keyUpEvent);
+            keyCode = keyUpEvent.keyCode;
+        }
+
+        public virtual void MouseDown(short button, short shift, float x, float y)
+        {
+            DSSOptionEvents_MouseDownEvent mouseDownEvent = new DSSOptionEvents_MouseDownEvent(button, shift, x, y);
+            parent.RaiseOnMouseDownEvent(parent, mouseDownEvent);
+        }
+
+        public virtual void MouseMove(short button, short shift, float x, float y)
+        {
+            DSSOptionEvents_MouseMoveEvent mouseMoveEvent = new DSSOptionEvents_MouseMoveEvent(button, shift, x, y);
+            parent.RaiseOnMouseMoveEvent(parent, mouseMoveEvent);
+        }
+
+        public virtual void MouseUp(short button, short shift, float x, float y)
+        {
+            DSSOptionEvents_MouseUpEvent mouseUpEvent = new DSSOptionEvents_MouseUpEvent(button, shift, x, y);
+            parent.RaiseOnMouseUpEvent(parent, mouseUpEvent);
+        }
+
+        public virtual void DblClick(short value)
+        {
+            DSSOptionEvents_DblClickEvent dblClickEvent = new DSSOptionEvents_DblClickEvent(value);
+            parent.RaiseOnDblClick(parent, dblClickEvent);
+        }
+
+        public virtual void MarqueeCycleBegin()
+        {
+            parent.RaiseOnMarqueeCycleBegin(parent, EventArgs.Empty);
+        }
+
+        public virtual void MarqueeCycleEnd()
+        {
+            parent.RaiseOnMarqueeCycleEnd(parent, EventArgs.Empty);
+        }
+
+        public virtual void MouseEnter(short button, short shift, float x, float y)
+        {
+            DSSOptionEvents_MouseEnterEvent mouseEnterEvent = new DSSOptionEvents_MouseEnterEvent(button, shift, x, y);
+            parent.RaiseOnMouseEnterEvent(parent, mouseEnterEvent);
+        }
+
+        public virtual void MouseExit(short button, short shift, float x, float y)
+        {
+            DSSOptionEvents_MouseExitEvent mouseExitEvent = new DSSOptionEvents_MouseExitEvent(button, shift, x, y);
+            parent.RaiseOnMouseExit(parent, mouseExitEvent);
+        }
+
+        public virtual void OLEStartDrag(object data, ref int allowedEffects)
+        {
+            DSSOptionEvents_OLEStartDragEvent oLEStartDragEvent = new DSSOptionEvents_OLEStartDragEvent(data, allowedEffects);
+            parent.RaiseOnOLEStartDrag(parent, oLEStartDragEvent);
+            allowedEffects = oLEStartDragEvent.allowedEffects;
+        }
+
+        public virtual void OLEGiveFeedback(ref int effect, ref bool defaultCursors)
+        {
+            DSSOptionEvents_OLEGiveFeedbackEvent oLEGiveFeedbackEvent = new DSSOptionEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
+            parent.RaiseOnOLEGiveFeedback(parent, oLEGiveFeedbackEvent);
+            effect = oLEGiveFeedbackEvent.effect;
+            defaultCursors = oLEGiveFeedbackEvent.defaultCursors;
+        }
+
+        public virtual void OLESetData(object data, ref short dataFormat)
+        {
+            DSSOptionEvents_OLESetDataEvent oLESetDataEvent = new DSSOptionEvents_OLESetDataEvent(data, dataFormat);
+            parent.RaiseOnOLESetData(parent, oLESetDataEvent);
+            dataFormat = oLESetDataEvent.dataFormat;
+        }
+
+        public virtual void OLECompleteDrag(ref int effect)
+        {
+            DSSOptionEvents_OLECompleteDragEvent oLECompleteDragEvent = new DSSOptionEvents_OLECompleteDragEvent(effect);
+            parent.RaiseOnOLECompleteDrag(parent, oLECompleteDragEvent);
+            effect = oLECompleteDragEvent.effect;
+        }
+
+        public virtual void OLEDragOver(object data, ref int effect, short button, short shift, float x, float y, short state)
+        {
+            DSSOptionEvents_OLEDragOverEvent oLEDragOverEvent = new DSSOptionEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+            parent.RaiseOnOLEDragOver(parent, oLEDragOverEvent);
+            effect = oLEDragOverEvent.effect;
+        }
+
+        public virtual void OLEDragDrop(object data, ref int effect, short button, short shift, float x, float y)
+        {
+            DSSOptionEvents_OLEDragDropEvent oLEDragDropEvent = new DSSOptionEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+            parent.RaiseOnOLEDragDrop(parent, oLEDragDropEvent);
+            effect = oLEDragDropEvent.effect;
+        }
+
+        public virtual void PictureFrameChanged()
+        {
+            parent.RaiseOnPictureFrameChanged(parent, EventArgs.Empty);
         }
     }
 }

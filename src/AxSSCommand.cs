@@ -103,7 +103,7 @@ namespace AxThreed {
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
         [DispId(-501), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
         public override System.Drawing.Color BackColor {
-            [TypeConverter(typeof(System.Drawing.ColorConverter)), System.Runtime.InteropServices.DispId(-501), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
+            [TypeConverter(typeof(System.Drawing.ColorConverter)), System.Runtime.InteropServices.DispId(-501)]
             get {
                 // Before the control exists, or while AxHost reports its properties as not valid,
                 // the getter returns the colour cached in the base Control. This keeps designer
@@ -113,7 +113,7 @@ namespace AxThreed {
                 }
                 return base.BackColor;
             }
-            [TypeConverter(typeof(System.Drawing.ColorConverter)), System.Runtime.InteropServices.DispId(-501), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
+            [TypeConverter(typeof(System.Drawing.ColorConverter)), System.Runtime.InteropServices.DispId(-501)]
             set {
                 // The base is set first so the value survives in Control state even when ocx is
                 // still null. The value is pushed to the control only once it exists.
@@ -129,14 +129,14 @@ namespace AxThreed {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
         [System.Runtime.InteropServices.DispId(-502)]
         public virtual Threed.Constants_BackStyle BackStyle {
-            [System.Runtime.InteropServices.DispId(-502), System.Runtime.InteropServices.ComAliasName("Threed.Constants_BackStyle")]
+            [System.Runtime.InteropServices.DispId(-502)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BackStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.BackStyle;
             }
-            [System.Runtime.InteropServices.DispId(-502), System.Runtime.InteropServices.ComAliasName("Threed.Constants_BackStyle")]
+            [System.Runtime.InteropServices.DispId(-502)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BackStyle", AxHost.ActiveXInvokeKind.PropertySet);
@@ -148,14 +148,14 @@ namespace AxThreed {
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
         [System.Runtime.InteropServices.DispId(12)]
         public virtual Threed.Constants_CaptionStyle CaptionStyle {
-            [System.Runtime.InteropServices.DispId(12), System.Runtime.InteropServices.ComAliasName("Threed.Constants_CaptionStyle")]
+            [System.Runtime.InteropServices.DispId(12)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("CaptionStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CaptionStyle;
             }
-            [System.Runtime.InteropServices.DispId(12), System.Runtime.InteropServices.ComAliasName("Threed.Constants_CaptionStyle")]
+            [System.Runtime.InteropServices.DispId(12)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("CaptionStyle", AxHost.ActiveXInvokeKind.PropertySet);
@@ -196,7 +196,7 @@ namespace AxThreed {
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
         [System.Runtime.InteropServices.DispId(-512), System.Runtime.InteropServices.ComAliasName("stdole.StdFont")]
         public override System.Drawing.Font Font {
-            [System.Runtime.InteropServices.DispId(-512), TypeConverter(typeof(FontConverter)), System.Runtime.InteropServices.ComAliasName("stdole.StdFont")]
+            [System.Runtime.InteropServices.DispId(-512), TypeConverter(typeof(FontConverter))]
             get {
                 // Converts the control's IFont into a GDI+ Font. The base Font is used until the
                 // control exists and its properties are valid.
@@ -205,7 +205,7 @@ namespace AxThreed {
                 }
                 return base.Font;
             }
-            [System.Runtime.InteropServices.DispId(-512), TypeConverter(typeof(FontConverter)), System.Runtime.InteropServices.ComAliasName("stdole.StdFont")]
+            [System.Runtime.InteropServices.DispId(-512), TypeConverter(typeof(FontConverter))]
             set {
                 base.Font = value;
                 if ((this.ocx != null)) {
@@ -219,14 +219,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
         [System.Runtime.InteropServices.DispId(9)]
         public virtual Threed.Constants_Font3D Font3D {
-            [System.Runtime.InteropServices.DispId(9), System.Runtime.InteropServices.ComAliasName("Threed.Constants_Font3D")]
+            [System.Runtime.InteropServices.DispId(9)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Font3D", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Font3D;
             }
-            [System.Runtime.InteropServices.DispId(9), System.Runtime.InteropServices.ComAliasName("Threed.Constants_Font3D")]
+            [System.Runtime.InteropServices.DispId(9)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Font3D", AxHost.ActiveXInvokeKind.PropertySet);
@@ -352,7 +352,7 @@ namespace AxThreed {
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
         [System.Runtime.InteropServices.DispId(-513), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
         public override System.Drawing.Color ForeColor {
-            [System.Runtime.InteropServices.DispId(-513), TypeConverter(typeof(System.Drawing.ColorConverter)), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
+            [System.Runtime.InteropServices.DispId(-513), TypeConverter(typeof(System.Drawing.ColorConverter))]
             get {
                 if ((this.ocx != null) && PropsValid()) {
                     // Uses the same fallback and conversion pattern as BackColor.
@@ -360,7 +360,7 @@ namespace AxThreed {
                 }
                 return base.ForeColor;
             }
-            [System.Runtime.InteropServices.DispId(-513), TypeConverter(typeof(System.Drawing.ColorConverter)), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
+            [System.Runtime.InteropServices.DispId(-513), TypeConverter(typeof(System.Drawing.ColorConverter))]
             set {
                 // The base is updated first for the same reason as in BackColor.
                 base.ForeColor = value;
@@ -408,14 +408,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(33)]
         public virtual Threed.Constants_MarqueeDirection MarqueeDirection {
-            [System.Runtime.InteropServices.DispId(33), System.Runtime.InteropServices.ComAliasName("Threed.Constants_MarqueeDirection")]
+            [System.Runtime.InteropServices.DispId(33)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MarqueeDirection", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MarqueeDirection;
             }
-            [System.Runtime.InteropServices.DispId(33), System.Runtime.InteropServices.ComAliasName("Threed.Constants_MarqueeDirection")]
+            [System.Runtime.InteropServices.DispId(33)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MarqueeDirection", AxHost.ActiveXInvokeKind.PropertySet);
@@ -446,14 +446,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(60)]
         public virtual Threed.Constants_MarqueeStyle MarqueeStyle {
-            [System.Runtime.InteropServices.DispId(60), System.Runtime.InteropServices.ComAliasName("Threed.Constants_MarqueeStyle")]
+            [System.Runtime.InteropServices.DispId(60)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MarqueeStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MarqueeStyle;
             }
-            [System.Runtime.InteropServices.DispId(60), System.Runtime.InteropServices.ComAliasName("Threed.Constants_MarqueeStyle")]
+            [System.Runtime.InteropServices.DispId(60)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MarqueeStyle", AxHost.ActiveXInvokeKind.PropertySet);
@@ -465,7 +465,7 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(-522), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
         public virtual System.Drawing.Image MouseIcon {
-            [System.Runtime.InteropServices.DispId(-522), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(-522)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
@@ -474,7 +474,7 @@ namespace AxThreed {
                 // helper returns an Image.
                 return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.MouseIcon)));
             }
-            [System.Runtime.InteropServices.DispId(-522), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(-522)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertySet);
@@ -489,14 +489,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(-521)]
         public virtual Threed.Constants_MousePointer MousePointer {
-            [System.Runtime.InteropServices.DispId(-521), System.Runtime.InteropServices.ComAliasName("Threed.Constants_MousePointer")]
+            [System.Runtime.InteropServices.DispId(-521)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.MousePointer;
             }
-            [System.Runtime.InteropServices.DispId(-521), System.Runtime.InteropServices.ComAliasName("Threed.Constants_MousePointer")]
+            [System.Runtime.InteropServices.DispId(-521)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertySet);
@@ -508,14 +508,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(1551)]
         public virtual Threed.Constants_OLEDrop OLEDropMode {
-            [System.Runtime.InteropServices.DispId(1551), System.Runtime.InteropServices.ComAliasName("Threed.Constants_OLEDrop")]
+            [System.Runtime.InteropServices.DispId(1551)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.OLEDropMode;
             }
-            [System.Runtime.InteropServices.DispId(1551), System.Runtime.InteropServices.ComAliasName("Threed.Constants_OLEDrop")]
+            [System.Runtime.InteropServices.DispId(1551)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertySet);
@@ -527,14 +527,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(-523), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
         public virtual System.Drawing.Image Picture {
-            [System.Runtime.InteropServices.DispId(-523), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(-523)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.Picture)));
             }
-            [System.Runtime.InteropServices.DispId(-523), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(-523)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertySet);
@@ -607,7 +607,7 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(36), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
         public virtual System.Drawing.Color PictureMaskColor {
-            [System.Runtime.InteropServices.DispId(36), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
+            [System.Runtime.InteropServices.DispId(36)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColor", AxHost.ActiveXInvokeKind.PropertyGet);
@@ -617,7 +617,7 @@ namespace AxThreed {
                 // when the control is absent.
                 return GetColorFromOleColor(this.ocx.PictureMaskColor);
             }
-            [System.Runtime.InteropServices.DispId(36), System.Runtime.InteropServices.ComAliasName("System.UInt32")]
+            [System.Runtime.InteropServices.DispId(36)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColor", AxHost.ActiveXInvokeKind.PropertySet);
@@ -629,14 +629,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(70)]
         public virtual Threed.Constants_PictureMaskColorSource PictureMaskColorSource {
-            [System.Runtime.InteropServices.DispId(70), System.Runtime.InteropServices.ComAliasName("Threed.Constants_PictureMaskColorSource")]
+            [System.Runtime.InteropServices.DispId(70)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColorSource", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PictureMaskColorSource;
             }
-            [System.Runtime.InteropServices.DispId(70), System.Runtime.InteropServices.ComAliasName("Threed.Constants_PictureMaskColorSource")]
+            [System.Runtime.InteropServices.DispId(70)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureMaskColorSource", AxHost.ActiveXInvokeKind.PropertySet);
@@ -758,14 +758,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(7)]
         public virtual Threed.Constants_Alignment Alignment {
-            [System.Runtime.InteropServices.DispId(7), System.Runtime.InteropServices.ComAliasName("Threed.Constants_Alignment")]
+            [System.Runtime.InteropServices.DispId(7)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Alignment", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.Alignment;
             }
-            [System.Runtime.InteropServices.DispId(7), System.Runtime.InteropServices.ComAliasName("Threed.Constants_Alignment")]
+            [System.Runtime.InteropServices.DispId(7)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Alignment", AxHost.ActiveXInvokeKind.PropertySet);
@@ -781,14 +781,14 @@ namespace AxThreed {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(-500)]
         public virtual Threed.Constants_AutoSizeButton CtlAutoSize {
-            [System.Runtime.InteropServices.DispId(-500), System.Runtime.InteropServices.ComAliasName("Threed.Constants_AutoSizeButton")]
+            [System.Runtime.InteropServices.DispId(-500)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("CtlAutoSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.AutoSize;
             }
-            [System.Runtime.InteropServices.DispId(-500), System.Runtime.InteropServices.ComAliasName("Threed.Constants_AutoSizeButton")]
+            [System.Runtime.InteropServices.DispId(-500)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("CtlAutoSize", AxHost.ActiveXInvokeKind.PropertySet);
@@ -819,14 +819,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(51)]
         public virtual Threed.Constants_ButtonStyle ButtonStyle {
-            [System.Runtime.InteropServices.DispId(51), System.Runtime.InteropServices.ComAliasName("Threed.Constants_ButtonStyle")]
+            [System.Runtime.InteropServices.DispId(51)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ButtonStyle", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ButtonStyle;
             }
-            [System.Runtime.InteropServices.DispId(51), System.Runtime.InteropServices.ComAliasName("Threed.Constants_ButtonStyle")]
+            [System.Runtime.InteropServices.DispId(51)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ButtonStyle", AxHost.ActiveXInvokeKind.PropertySet);
@@ -857,14 +857,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(40)]
         public virtual Threed.Constants_Alignment PictureAlignment {
-            [System.Runtime.InteropServices.DispId(40), System.Runtime.InteropServices.ComAliasName("Threed.Constants_Alignment")]
+            [System.Runtime.InteropServices.DispId(40)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureAlignment", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PictureAlignment;
             }
-            [System.Runtime.InteropServices.DispId(40), System.Runtime.InteropServices.ComAliasName("Threed.Constants_Alignment")]
+            [System.Runtime.InteropServices.DispId(40)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureAlignment", AxHost.ActiveXInvokeKind.PropertySet);
@@ -876,14 +876,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(28), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
         public virtual System.Drawing.Image PictureDisabled {
-            [System.Runtime.InteropServices.DispId(28), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(28)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureDisabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.PictureDisabled)));
             }
-            [System.Runtime.InteropServices.DispId(28), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(28)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureDisabled", AxHost.ActiveXInvokeKind.PropertySet);
@@ -914,14 +914,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(27), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
         public virtual System.Drawing.Image PictureDn {
-            [System.Runtime.InteropServices.DispId(27), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(27)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureDn", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.PictureDn)));
             }
-            [System.Runtime.InteropServices.DispId(27), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(27)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureDn", AxHost.ActiveXInvokeKind.PropertySet);
@@ -956,14 +956,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(73), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
         public virtual System.Drawing.Image Shape {
-            [System.Runtime.InteropServices.DispId(73), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(73)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Shape", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.Shape)));
             }
-            [System.Runtime.InteropServices.DispId(73), System.Runtime.InteropServices.ComAliasName("stdole.StdPicture")]
+            [System.Runtime.InteropServices.DispId(73)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Shape", AxHost.ActiveXInvokeKind.PropertySet);
@@ -975,14 +975,14 @@ namespace AxThreed {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [System.Runtime.InteropServices.DispId(74)]
         public virtual Threed.Constants_ShapeSize ShapeSize {
-            [System.Runtime.InteropServices.DispId(74), System.Runtime.InteropServices.ComAliasName("Threed.Constants_ShapeSize")]
+            [System.Runtime.InteropServices.DispId(74)]
             get {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ShapeSize", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ShapeSize;
             }
-            [System.Runtime.InteropServices.DispId(74), System.Runtime.InteropServices.ComAliasName("Threed.Constants_ShapeSize")]
+            [System.Runtime.InteropServices.DispId(74)]
             set {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("ShapeSize", AxHost.ActiveXInvokeKind.PropertySet);
@@ -1322,6 +1322,316 @@ namespace AxThreed {
             if ((this.PictureFrameChanged != null)) {
                 this.PictureFrameChanged(sender, e);
             }
+        }
+    }
+
+    public delegate void DSSCommandEvents_KeyDownEventHandler(object sender, DSSCommandEvents_KeyDownEvent e);
+
+    public class DSSCommandEvents_KeyDownEvent {
+        public short keyCode;
+        public short shift;
+
+        public DSSCommandEvents_KeyDownEvent(short keyCode, short shift) {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void DSSCommandEvents_KeyPressEventHandler(object sender, DSSCommandEvents_KeyPressEvent e);
+
+    public class DSSCommandEvents_KeyPressEvent {
+        public short keyAscii;
+
+        public DSSCommandEvents_KeyPressEvent(short keyAscii) {
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    public delegate void DSSCommandEvents_KeyUpEventHandler(object sender, DSSCommandEvents_KeyUpEvent e);
+
+    public class DSSCommandEvents_KeyUpEvent {
+        public short keyCode;
+        public short shift;
+
+        public DSSCommandEvents_KeyUpEvent(short keyCode, short shift) {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void DSSCommandEvents_MouseDownEventHandler(object sender, DSSCommandEvents_MouseDownEvent e);
+
+    public class DSSCommandEvents_MouseDownEvent {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSCommandEvents_MouseDownEvent(short button, short shift, float x, float y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSCommandEvents_MouseMoveEventHandler(object sender, DSSCommandEvents_MouseMoveEvent e);
+
+    public class DSSCommandEvents_MouseMoveEvent {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSCommandEvents_MouseMoveEvent(short button, short shift, float x, float y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSCommandEvents_MouseUpEventHandler(object sender, DSSCommandEvents_MouseUpEvent e);
+
+    public class DSSCommandEvents_MouseUpEvent {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSCommandEvents_MouseUpEvent(short button, short shift, float x, float y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSCommandEvents_MouseEnterEventHandler(object sender, DSSCommandEvents_MouseEnterEvent e);
+
+    public class DSSCommandEvents_MouseEnterEvent {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSCommandEvents_MouseEnterEvent(short button, short shift, float x, float y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSCommandEvents_MouseExitEventHandler(object sender, DSSCommandEvents_MouseExitEvent e);
+
+    public class DSSCommandEvents_MouseExitEvent {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSCommandEvents_MouseExitEvent(short button, short shift, float x, float y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void DSSCommandEvents_OLEStartDragEventHandler(object sender, DSSCommandEvents_OLEStartDragEvent e);
+
+    public class DSSCommandEvents_OLEStartDragEvent {
+        public object data;
+        public int allowedEffects;
+
+        public DSSCommandEvents_OLEStartDragEvent(object data, int allowedEffects) {
+            this.data = data;
+            this.allowedEffects = allowedEffects;
+        }
+    }
+
+    public delegate void DSSCommandEvents_OLEGiveFeedbackEventHandler(object sender, DSSCommandEvents_OLEGiveFeedbackEvent e);
+
+    public class DSSCommandEvents_OLEGiveFeedbackEvent {
+        public int effect;
+        public bool defaultCursors;
+
+        public DSSCommandEvents_OLEGiveFeedbackEvent(int effect, bool defaultCursors) {
+            this.effect = effect;
+            this.defaultCursors = defaultCursors;
+        }
+    }
+
+    public delegate void DSSCommandEvents_OLESetDataEventHandler(object sender, DSSCommandEvents_OLESetDataEvent e);
+
+    public class DSSCommandEvents_OLESetDataEvent {
+        public object data;
+        public short dataFormat;
+
+        public DSSCommandEvents_OLESetDataEvent(object data, short dataFormat) {
+            this.data = data;
+            this.dataFormat = dataFormat;
+        }
+    }
+
+    public delegate void DSSCommandEvents_OLECompleteDragEventHandler(object sender, DSSCommandEvents_OLECompleteDragEvent e);
+
+    public class DSSCommandEvents_OLECompleteDragEvent {
+        public int effect;
+
+        public DSSCommandEvents_OLECompleteDragEvent(int effect) {
+            this.effect = effect;
+        }
+    }
+
+    public delegate void DSSCommandEvents_OLEDragOverEventHandler(object sender, DSSCommandEvents_OLEDragOverEvent e);
+
+    public class DSSCommandEvents_OLEDragOverEvent {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+        public short state;
+
+        public DSSCommandEvents_OLEDragOverEvent(object data, int effect, short button, short shift, float x, float y, short state) {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+            this.state = state;
+        }
+    }
+
+    public delegate void DSSCommandEvents_OLEDragDropEventHandler(object sender, DSSCommandEvents_OLEDragDropEvent e);
+
+    public class DSSCommandEvents_OLEDragDropEvent {
+        public object data;
+        public int effect;
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public DSSCommandEvents_OLEDragDropEvent(object data, int effect, short button, short shift, float x, float y) {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    /// Receives the control's events and raises them on the wrapper, with the wrapper as sender.
+    /// What a handler writes to the field of a ref argument is handed back to the control.
+    /// </summary>
+    public class AxSSCommandEventMulticaster : Threed.DSSCommandEvents {
+        private AxSSCommand parent;
+
+        public AxSSCommandEventMulticaster(AxSSCommand parent) {
+            this.parent = parent;
+        }
+
+        public virtual void Click() {
+            this.parent.RaiseOnClickEvent(this.parent, EventArgs.Empty);
+        }
+
+        public virtual void KeyDown(ref short keyCode, short shift) {
+            DSSCommandEvents_KeyDownEvent keyDownEvent = new DSSCommandEvents_KeyDownEvent(keyCode, shift);
+            this.parent.RaiseOnKeyDownEvent(this.parent, keyDownEvent);
+            keyCode = keyDownEvent.keyCode;
+        }
+
+        public virtual void KeyPress(ref short keyAscii) {
+            DSSCommandEvents_KeyPressEvent keyPressEvent = new DSSCommandEvents_KeyPressEvent(keyAscii);
+            this.parent.RaiseOnKeyPressEvent(this.parent, keyPressEvent);
+            keyAscii = keyPressEvent.keyAscii;
+        }
+
+        public virtual void KeyUp(ref short keyCode, short shift) {
+            DSSCommandEvents_KeyUpEvent keyUpEvent = new DSSCommandEvents_KeyUpEvent(keyCode, shift);
+            this.parent.RaiseOnKeyUpEvent(this.parent, keyUpEvent);
+            keyCode = keyUpEvent.keyCode;
+        }
+
+        public virtual void MouseDown(short button, short shift, float x, float y) {
+            DSSCommandEvents_MouseDownEvent mouseDownEvent = new DSSCommandEvents_MouseDownEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseDownEvent(this.parent, mouseDownEvent);
+        }
+
+        public virtual void MouseMove(short button, short shift, float x, float y) {
+            DSSCommandEvents_MouseMoveEvent mouseMoveEvent = new DSSCommandEvents_MouseMoveEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, mouseMoveEvent);
+        }
+
+        public virtual void MouseUp(short button, short shift, float x, float y) {
+            DSSCommandEvents_MouseUpEvent mouseUpEvent = new DSSCommandEvents_MouseUpEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseUpEvent(this.parent, mouseUpEvent);
+        }
+
+        public virtual void MarqueeCycleBegin() {
+            this.parent.RaiseOnMarqueeCycleBegin(this.parent, EventArgs.Empty);
+        }
+
+        public virtual void MarqueeCycleEnd() {
+            this.parent.RaiseOnMarqueeCycleEnd(this.parent, EventArgs.Empty);
+        }
+
+        public virtual void MouseEnter(short button, short shift, float x, float y) {
+            DSSCommandEvents_MouseEnterEvent mouseEnterEvent = new DSSCommandEvents_MouseEnterEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseEnterEvent(this.parent, mouseEnterEvent);
+        }
+
+        public virtual void MouseExit(short button, short shift, float x, float y) {
+            DSSCommandEvents_MouseExitEvent mouseExitEvent = new DSSCommandEvents_MouseExitEvent(button, shift, x, y);
+            this.parent.RaiseOnMouseExit(this.parent, mouseExitEvent);
+        }
+
+        public virtual void OLEStartDrag(object data, ref int allowedEffects) {
+            DSSCommandEvents_OLEStartDragEvent oLEStartDragEvent = new DSSCommandEvents_OLEStartDragEvent(data, allowedEffects);
+            this.parent.RaiseOnOLEStartDrag(this.parent, oLEStartDragEvent);
+            allowedEffects = oLEStartDragEvent.allowedEffects;
+        }
+
+        public virtual void OLEGiveFeedback(ref int effect, ref bool defaultCursors) {
+            DSSCommandEvents_OLEGiveFeedbackEvent oLEGiveFeedbackEvent = new DSSCommandEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
+            this.parent.RaiseOnOLEGiveFeedback(this.parent, oLEGiveFeedbackEvent);
+            effect = oLEGiveFeedbackEvent.effect;
+            defaultCursors = oLEGiveFeedbackEvent.defaultCursors;
+        }
+
+        public virtual void OLESetData(object data, ref short dataFormat) {
+            DSSCommandEvents_OLESetDataEvent oLESetDataEvent = new DSSCommandEvents_OLESetDataEvent(data, dataFormat);
+            this.parent.RaiseOnOLESetData(this.parent, oLESetDataEvent);
+            dataFormat = oLESetDataEvent.dataFormat;
+        }
+
+        public virtual void OLECompleteDrag(ref int effect) {
+            DSSCommandEvents_OLECompleteDragEvent oLECompleteDragEvent = new DSSCommandEvents_OLECompleteDragEvent(effect);
+            this.parent.RaiseOnOLECompleteDrag(this.parent, oLECompleteDragEvent);
+            effect = oLECompleteDragEvent.effect;
+        }
+
+        public virtual void OLEDragOver(object data, ref int effect, short button, short shift, float x, float y, short state) {
+            DSSCommandEvents_OLEDragOverEvent oLEDragOverEvent = new DSSCommandEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+            this.parent.RaiseOnOLEDragOver(this.parent, oLEDragOverEvent);
+            effect = oLEDragOverEvent.effect;
+        }
+
+        public virtual void OLEDragDrop(object data, ref int effect, short button, short shift, float x, float y) {
+            DSSCommandEvents_OLEDragDropEvent oLEDragDropEvent = new DSSCommandEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+            this.parent.RaiseOnOLEDragDrop(this.parent, oLEDragDropEvent);
+            effect = oLEDragDropEvent.effect;
+        }
+
+        public virtual void PictureFrameChanged() {
+            this.parent.RaiseOnPictureFrameChanged(this.parent, EventArgs.Empty);
         }
     }
 }

@@ -1,0 +1,85 @@
+// Stand-in for the event interfaces of the "Threed" type library (interop assembly
+// Interop.Threed): one method per event of the wrappers. The ref parameters carry what a handler
+// may change back to the control.
+namespace Threed
+{
+    public interface DSSOptionEvents
+    {
+        void Click(short value);
+
+        void KeyDown(ref short keyCode, short shift);
+
+        void KeyPress(ref short keyAscii);
+
+        void KeyUp(ref short keyCode, short shift);
+
+        void MouseDown(short button, short shift, float x, float y);
+
+        void MouseMove(short button, short shift, float x, float y);
+
+        void MouseUp(short button, short shift, float x, float y);
+
+        void DblClick(short value);
+
+        void MarqueeCycleBegin();
+
+        void MarqueeCycleEnd();
+
+        void MouseEnter(short button, short shift, float x, float y);
+
+        void MouseExit(short button, short shift, float x, float y);
+
+        void OLEStartDrag(object data, ref int allowedEffects);
+
+        void OLEGiveFeedback(ref int effect, ref bool defaultCursors);
+
+        void OLESetData(object data, ref short dataFormat);
+
+        void OLECompleteDrag(ref int effect);
+
+        void OLEDragOver(object data, ref int effect, short button, short shift, float x, float y, short state);
+
+        void OLEDragDrop(object data, ref int effect, short button, short shift, float x, float y);
+
+        void PictureFrameChanged();
+    }
+
+    public interface DSSCommandEvents
+    {
+        void Click();
+
+        void KeyDown(ref short keyCode, short shift);
+
+        void KeyPress(ref short keyAscii);
+
+        void KeyUp(ref short keyCode, short shift);
+
+        void MouseDown(short button, short shift, float x, float y);
+
+        void MouseMove(short button, short shift, float x, float y);
+
+        void MouseUp(short button, short shift, float x, float y);
+
+        void MarqueeCycleBegin();
+
+        void MarqueeCycleEnd();
+
+        void MouseEnter(short button, short shift, float x, float y);
+
+        void MouseExit(short button, short shift, float x, float y);
+
+        void OLEStartDrag(object data, ref int allowedEffects);
+
+        void OLEGiveFeedback(ref int effect, ref bool defaultCursors);
+
+        void OLESetData(object data, ref short dataFormat);
+
+        void OLECompleteDrag(ref int effect);
+
+        void OLEDragOver(object data, ref int effect, short button, short shift, float x, float y, short state);
+
+        void OLEDragDrop(object data, ref int effect, short button, short shift, float x, float y);
+
+        void PictureFrameChanged();
+    }
+}
