@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using AxThreed;
+using Threed;
 using Xunit;
 
 public class AxSSCommandTests
@@ -100,5 +101,66 @@ public class AxSSCommandTests
             Assert.Equal(new object[] { Color.Red, Color.Blue, false, font },
                 new object[] { command.BackColor, command.ForeColor, command.Enabled, command.Font });
         }
+    }
+
+    [Fact]
+    public void AttachedPropertiesReachTheControlAndComeBack()
+    {
+        SSCommand control = new SSCommand();
+        AxSSCommand command = new AxSSCommand();
+        ActiveXHost.Attach(command, control);
+        command.Caption = "OK";
+        command.Outline = true;
+        command.BevelWidth = 3;
+        command.FontSize = 9.5f;
+        command.CtlAutoSize = (Constants_AutoSizeButton)1;
+        command.TagVariant = "tag";
+        Assert.Equal(new object[] { "OK", true, (short)3, 9.5f, (Constants_AutoSizeButton)1, "tag" },
+            new object[] { control.Caption, control.Outline, control.BevelWidth, control.FontSize, control.AutoSize, control.TagVariant });
+        Assert.Equal(new object[] { "OK", true, (short)3, 9.5f, (Constants_AutoSizeButton)1, "tag" },
+            new object[] { command.Caption, command.Outline, command.BevelWidth, command.FontSize, command.CtlAutoSize, command.TagVariant });
+    }
+
+    [Fact]
+    public void AttachedMethodsReachTheControlAndItsDragReachesTheEvents()
+    {
+        SSCommand control = new SSCommand();
+        AxSSCommand command = new AxSSCommand();
+        ActiveXHost.Attach(command, control);
+        List<string> events = new List<string>();
+        command.OLEStartDrag += (s, e) => events.Add("OLEStartDrag");
+        command.OLESetData += (s, e) => events.Add("OLESetData " + e.dataFormat);
+        command.Refresh();
+        command.PlaySoundFile("ding.wav");
+        Assert.Equal(new object[] { "ding.wav", System.Reflection.Missing.Value }, new object[] { control.LastSoundFile, control.LastSoundFlags });
+        command.PlaySoundFile("chord.wav", 1);
+        command.AboutBox();
+        command.ShowAboutBox();
+        command.OLEDrag();
+        Assert.Equal(new object[] { 1, "chord.wav", 1, 2 }, new object[] { control.RefreshCount, control.LastSoundFile, control.LastSoundFlags, control.AboutBoxCount });
+        Assert.Equal(new[] { "OLEStartDrag", "OLESetData 1" }, events);
+    }
+
+    [Fact]
+    public void DoClickAndAnotherPictureFrameRaiseTheirEvents()
+    {
+        AxSSCommand command = new AxSSCommand();
+        ActiveXHost.Attach(command, new SSCommand());
+        List<object> senders = new List<object>();
+        command.ClickEvent += (s, e) => senders.Add(s);
+        command.PictureFrameChanged += (s, e) => senders.Add(s);
+        command.DoClick();
+        command.PictureFrame = 2;
+        Assert.Equal(new object[] { command, command }, senders);
+    }
+
+    [Fact]
+    public void AttachedToAnObjectOfTheWrongTypeItStaysUnattachedAndDetachesQuietly()
+    {
+        AxSSCommand command = new AxSSCommand();
+        ActiveXHost.Attach(command, new object());
+        Assert.Equal("Invoke:DoClick", Assert.Throws<AxHost.InvalidActiveXStateException>(() => command.DoClick()).ToString());
+        ActiveXHost.Detach(command);
+        command.Dispose();
     }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using AxThreed;
+using Threed;
 using Xunit;
 
 public class AxSSOptionTests
@@ -102,5 +103,62 @@ public class AxSSOptionTests
             Assert.Equal(new object[] { Color.Red, Color.Blue, false, font },
                 new object[] { option.BackColor, option.ForeColor, option.Enabled, option.Font });
         }
+    }
+
+    [Fact]
+    public void AttachedPropertiesReachTheControlAndComeBack()
+    {
+        SSOption control = new SSOption();
+        AxSSOption option = new AxSSOption();
+        ActiveXHost.Attach(option, control);
+        option.Caption = "Yes";
+        option.Value = true;
+        option.MarqueeDelay = 250;
+        option.FontSize = 9.5f;
+        option.Font3D = (Constants_Font3D)2;
+        option.TagVariant = 42;
+        Assert.Equal(new object[] { "Yes", true, (short)250, 9.5f, (Constants_Font3D)2, 42 },
+            new object[] { control.Caption, control.Value, control.MarqueeDelay, control.FontSize, control.Font3D, control.TagVariant });
+        Assert.Equal(new object[] { "Yes", true, (short)250, 9.5f, (Constants_Font3D)2, 42 },
+            new object[] { option.Caption, option.Value, option.MarqueeDelay, option.FontSize, option.Font3D, option.TagVariant });
+    }
+
+    [Fact]
+    public void AttachedMethodsReachTheControlAndItsDragReachesTheEvents()
+    {
+        SSOption control = new SSOption();
+        AxSSOption option = new AxSSOption();
+        ActiveXHost.Attach(option, control);
+        List<string> events = new List<string>();
+        option.OLEStartDrag += (s, e) => events.Add("OLEStartDrag");
+        option.OLESetData += (s, e) => events.Add("OLESetData " + e.dataFormat);
+        option.Refresh();
+        option.PlaySoundFile("ding.wav");
+        option.AboutBox();
+        option.ShowAboutBox();
+        option.OLEDrag();
+        Assert.Equal(new object[] { 1, "ding.wav", 2 }, new object[] { control.RefreshCount, control.LastSoundFile, control.AboutBoxCount });
+        Assert.Equal(new[] { "OLEStartDrag", "OLESetData 1" }, events);
+    }
+
+    [Fact]
+    public void AnotherPictureFrameRaisesPictureFrameChanged()
+    {
+        AxSSOption option = new AxSSOption();
+        ActiveXHost.Attach(option, new SSOption());
+        object sender = null;
+        option.PictureFrameChanged += (s, e) => sender = s;
+        option.PictureFrame = 2;
+        Assert.Same(option, sender);
+    }
+
+    [Fact]
+    public void AttachedToAnObjectOfTheWrongTypeItStaysUnattachedAndDetachesQuietly()
+    {
+        AxSSOption option = new AxSSOption();
+        ActiveXHost.Attach(option, new object());
+        Assert.Equal("PropertyGet:Caption", Assert.Throws<AxHost.InvalidActiveXStateException>(() => option.Caption).ToString());
+        ActiveXHost.Detach(option);
+        option.Dispose();
     }
 }
