@@ -39,12 +39,13 @@ namespace Threed
         }
 
         /// <summary>
-        /// An object without Advise has no events to connect, as with a failed connection point.
+        /// An object without Advise, or whose Advise takes another event interface than the sink,
+        /// has no events to connect, as with a failed connection point. A null sink disconnects.
         /// </summary>
         private static void Advise(object control, object sink)
         {
             MethodInfo advise = (control == null) ? null : control.GetType().GetMethod("Advise");
-            if (advise != null)
+            if (advise != null && (sink == null || advise.GetParameters()[0].ParameterType.IsInstanceOfType(sink)))
             {
                 advise.Invoke(control, new object[] { sink });
             }

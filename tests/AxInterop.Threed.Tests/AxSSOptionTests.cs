@@ -156,7 +156,7 @@ public class AxSSOptionTests
     public void AttachedToAnObjectOfTheWrongTypeItStaysUnattachedAndDetachesQuietly()
     {
         AxSSOption option = new AxSSOption();
-        ActiveXHost.Attach(option, new object());
+        ActiveXHost.Attach(option, new SSCommand());
         Assert.Equal("PropertyGet:Caption", Assert.Throws<AxHost.InvalidActiveXStateException>(() => option.Caption).ToString());
         ActiveXHost.Detach(option);
         option.Dispose();
