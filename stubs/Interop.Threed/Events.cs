@@ -1,9 +1,19 @@
 // Stand-in for the event interfaces of the "Threed" type library (interop assembly
 // Interop.Threed): one method per event of the wrappers. The ref parameters carry what a handler
-// may change back to the control.
+// may change back to the control. ThreedEvents holds the events that ThreedControl raises for both
+// controls.
 namespace Threed
 {
-    public interface DSSOptionEvents
+    public interface ThreedEvents
+    {
+        void OLEStartDrag(object data, ref int allowedEffects);
+
+        void OLESetData(object data, ref short dataFormat);
+
+        void PictureFrameChanged();
+    }
+
+    public interface DSSOptionEvents : ThreedEvents
     {
         void Click(short value);
 
@@ -29,22 +39,16 @@ namespace Threed
 
         void MouseExit(short button, short shift, float x, float y);
 
-        void OLEStartDrag(object data, ref int allowedEffects);
-
         void OLEGiveFeedback(ref int effect, ref bool defaultCursors);
-
-        void OLESetData(object data, ref short dataFormat);
 
         void OLECompleteDrag(ref int effect);
 
         void OLEDragOver(object data, ref int effect, short button, short shift, float x, float y, short state);
 
         void OLEDragDrop(object data, ref int effect, short button, short shift, float x, float y);
-
-        void PictureFrameChanged();
     }
 
-    public interface DSSCommandEvents
+    public interface DSSCommandEvents : ThreedEvents
     {
         void Click();
 
@@ -68,18 +72,12 @@ namespace Threed
 
         void MouseExit(short button, short shift, float x, float y);
 
-        void OLEStartDrag(object data, ref int allowedEffects);
-
         void OLEGiveFeedback(ref int effect, ref bool defaultCursors);
-
-        void OLESetData(object data, ref short dataFormat);
 
         void OLECompleteDrag(ref int effect);
 
         void OLEDragOver(object data, ref int effect, short button, short shift, float x, float y, short state);
 
         void OLEDragDrop(object data, ref int effect, short button, short shift, float x, float y);
-
-        void PictureFrameChanged();
     }
 }

@@ -27,25 +27,5 @@ namespace Threed
         {
             LastSoundFile = soundFile;
         }
-
-        /// <summary>
-        /// Starts a drag: OLEStartDrag asks which effects are allowed, then OLESetData asks for
-        /// the data as text (format 1).
-        /// </summary>
-        public void OLEDrag()
-        {
-            if (Sink != null)
-            {
-                int allowedEffects = 0;
-                short dataFormat = 1;
-                Sink.OLEStartDrag(null, ref allowedEffects);
-                Sink.OLESetData(null, ref dataFormat);
-            }
-        }
-
-        protected override void RaisePictureFrameChanged()
-        {
-            Sink.PictureFrameChanged();
-        }
     }
 }

@@ -6,7 +6,7 @@ using stdole;
 
 namespace Threed
 {
-    public abstract class ThreedControl<TEvents> where TEvents : class
+    public abstract class ThreedControl<TEvents> where TEvents : class, ThreedEvents
     {
         private short pictureFrame;
 
@@ -93,7 +93,7 @@ namespace Threed
                     pictureFrame = value;
                     if (Sink != null)
                     {
-                        RaisePictureFrameChanged();
+                        Sink.PictureFrameChanged();
                     }
                 }
             }
@@ -123,6 +123,21 @@ namespace Threed
             Sink = sink;
         }
 
+        /// <summary>
+        /// Starts a drag: OLEStartDrag asks which effects are allowed, then OLESetData asks for
+        /// the data as text (format 1).
+        /// </summary>
+        public void OLEDrag()
+        {
+            if (Sink != null)
+            {
+                int allowedEffects = 0;
+                short dataFormat = 1;
+                Sink.OLEStartDrag(null, ref allowedEffects);
+                Sink.OLESetData(null, ref dataFormat);
+            }
+        }
+
         public void Refresh()
         {
             RefreshCount++;
@@ -132,7 +147,5 @@ namespace Threed
         {
             AboutBoxCount++;
         }
-
-        protected abstract void RaisePictureFrameChanged();
     }
 }
