@@ -2,7 +2,7 @@
 // through COM and Mono's AxHost can't: it puts the control where GetOcx() finds it, calls the
 // wrapper's AttachInterfaces and CreateSink as AxHost does, and connects the wrapper's event
 // multicaster to the control through Advise, as ConnectionPointCookie would. It names no wrapper
-// type, so it reaches them through reflection.
+// type, so it reaches them, and classes derived from them, through reflection.
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -19,7 +19,13 @@ namespace Threed
             instance.SetValue(host, control);
             Call(host, "AttachInterfaces");
             Call(host, "CreateSink");
-            Advise(control, host.GetType().GetField("eventMulticaster", Members).GetValue(host));
+            // The field is private to the wrapper, so for a derived class it is found in a base.
+            System.Type wrapper = host.GetType();
+            while (wrapper.GetField("eventMulticaster", Members) == null)
+            {
+                wrapper = wrapper.BaseType;
+            }
+            Advise(control, wrapper.GetField("eventMulticaster", Members).GetValue(host));
         }
 
         /// <summary>

@@ -151,7 +151,15 @@ public class AxSSCommandTests
         command.PictureFrameChanged += (s, e) => senders.Add(s);
         command.DoClick();
         command.PictureFrame = 2;
-        Assert.Equal(new object[] { command, command }, senders);
+        AxSSCommand derived = new DerivedCommand();
+        ActiveXHost.Attach(derived, new SSCommand());
+        derived.ClickEvent += (s, e) => senders.Add(s);
+        derived.DoClick();
+        Assert.Equal(new object[] { command, command, derived }, senders);
+    }
+
+    private class DerivedCommand : AxSSCommand
+    {
     }
 
     [Fact]
