@@ -20,12 +20,12 @@ namespace Threed
             Call(host, "AttachInterfaces");
             Call(host, "CreateSink");
             // The field is private to the wrapper, so for a derived class it is found in a base.
-            System.Type wrapper = host.GetType();
-            while (wrapper.GetField("eventMulticaster", Members) == null)
+            FieldInfo eventMulticaster = null;
+            for (System.Type wrapper = host.GetType(); eventMulticaster == null; wrapper = wrapper.BaseType)
             {
-                wrapper = wrapper.BaseType;
+                eventMulticaster = wrapper.GetField("eventMulticaster", Members);
             }
-            Advise(control, wrapper.GetField("eventMulticaster", Members).GetValue(host));
+            Advise(control, eventMulticaster.GetValue(host));
         }
 
         /// <summary>
