@@ -470,9 +470,8 @@ namespace AxThreed {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                // Converts the control's IPicture into an Image. The cast assumes the AxHost
-                // helper returns an Image.
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.MouseIcon)));
+                // Converts the control's IPicture into an Image.
+                return GetPictureFromIPicture(this.ocx.MouseIcon);
             }
             [System.Runtime.InteropServices.DispId(-522)]
             set {
@@ -532,7 +531,7 @@ namespace AxThreed {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.Picture)));
+                return GetPictureFromIPicture(this.ocx.Picture);
             }
             [System.Runtime.InteropServices.DispId(-523)]
             set {
@@ -881,7 +880,7 @@ namespace AxThreed {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureDisabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.PictureDisabled)));
+                return GetPictureFromIPicture(this.ocx.PictureDisabled);
             }
             [System.Runtime.InteropServices.DispId(28)]
             set {
@@ -919,7 +918,7 @@ namespace AxThreed {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureDn", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.PictureDn)));
+                return GetPictureFromIPicture(this.ocx.PictureDn);
             }
             [System.Runtime.InteropServices.DispId(27)]
             set {
@@ -961,7 +960,7 @@ namespace AxThreed {
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Shape", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.Shape)));
+                return GetPictureFromIPicture(this.ocx.Shape);
             }
             [System.Runtime.InteropServices.DispId(73)]
             set {
