@@ -1118,10 +1118,7 @@ namespace AxThreed {
             // A reflection call is used here because C# cannot pass Missing.Value through the
             // typed call. GetMethod looks the method up by name alone, so a second PlaySoundFile
             // overload on ISSCommand would make the lookup ambiguous.
-            Type type = typeof(Threed.ISSCommand);
-            MethodInfo method = type.GetMethod("PlaySoundFile");
-            method.Invoke(this.ocx, args);
-            return;
+            typeof(Threed.ISSCommand).GetMethod("PlaySoundFile").Invoke(this.ocx, args);
         }
         /// <summary>
         /// Passes soundFlags through unchanged; the control interprets its value.
