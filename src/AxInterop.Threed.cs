@@ -1911,8 +1911,7 @@ namespace AxThreed
 
         public virtual void Click(short value)
         {
-            DSSOptionEvents_ClickEvent clickEvent = new DSSOptionEvents_ClickEvent(value);
-            parent.RaiseOnClickEvent(parent, clickEvent);
+            parent.RaiseOnClickEvent(parent, new DSSOptionEvents_ClickEvent(value));
         }
 
         public virtual void KeyDown(ref short keyCode, short shift)
@@ -1938,26 +1937,22 @@ namespace AxThreed
 
         public virtual void MouseDown(short button, short shift, float x, float y)
         {
-            DSSOptionEvents_MouseDownEvent mouseDownEvent = new DSSOptionEvents_MouseDownEvent(button, shift, x, y);
-            parent.RaiseOnMouseDownEvent(parent, mouseDownEvent);
+            parent.RaiseOnMouseDownEvent(parent, new DSSOptionEvents_MouseDownEvent(button, shift, x, y));
         }
 
         public virtual void MouseMove(short button, short shift, float x, float y)
         {
-            DSSOptionEvents_MouseMoveEvent mouseMoveEvent = new DSSOptionEvents_MouseMoveEvent(button, shift, x, y);
-            parent.RaiseOnMouseMoveEvent(parent, mouseMoveEvent);
+            parent.RaiseOnMouseMoveEvent(parent, new DSSOptionEvents_MouseMoveEvent(button, shift, x, y));
         }
 
         public virtual void MouseUp(short button, short shift, float x, float y)
         {
-            DSSOptionEvents_MouseUpEvent mouseUpEvent = new DSSOptionEvents_MouseUpEvent(button, shift, x, y);
-            parent.RaiseOnMouseUpEvent(parent, mouseUpEvent);
+            parent.RaiseOnMouseUpEvent(parent, new DSSOptionEvents_MouseUpEvent(button, shift, x, y));
         }
 
         public virtual void DblClick(short value)
         {
-            DSSOptionEvents_DblClickEvent dblClickEvent = new DSSOptionEvents_DblClickEvent(value);
-            parent.RaiseOnDblClick(parent, dblClickEvent);
+            parent.RaiseOnDblClick(parent, new DSSOptionEvents_DblClickEvent(value));
         }
 
         public virtual void MarqueeCycleBegin()
@@ -1972,14 +1967,12 @@ namespace AxThreed
 
         public virtual void MouseEnter(short button, short shift, float x, float y)
         {
-            DSSOptionEvents_MouseEnterEvent mouseEnterEvent = new DSSOptionEvents_MouseEnterEvent(button, shift, x, y);
-            parent.RaiseOnMouseEnterEvent(parent, mouseEnterEvent);
+            parent.RaiseOnMouseEnterEvent(parent, new DSSOptionEvents_MouseEnterEvent(button, shift, x, y));
         }
 
         public virtual void MouseExit(short button, short shift, float x, float y)
         {
-            DSSOptionEvents_MouseExitEvent mouseExitEvent = new DSSOptionEvents_MouseExitEvent(button, shift, x, y);
-            parent.RaiseOnMouseExit(parent, mouseExitEvent);
+            parent.RaiseOnMouseExit(parent, new DSSOptionEvents_MouseExitEvent(button, shift, x, y));
         }
 
         public virtual void OLEStartDrag(object data, ref int allowedEffects)

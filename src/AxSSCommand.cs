@@ -1557,18 +1557,15 @@ namespace AxThreed {
         }
 
         public virtual void MouseDown(short button, short shift, float x, float y) {
-            DSSCommandEvents_MouseDownEvent mouseDownEvent = new DSSCommandEvents_MouseDownEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseDownEvent(this.parent, mouseDownEvent);
+            this.parent.RaiseOnMouseDownEvent(this.parent, new DSSCommandEvents_MouseDownEvent(button, shift, x, y));
         }
 
         public virtual void MouseMove(short button, short shift, float x, float y) {
-            DSSCommandEvents_MouseMoveEvent mouseMoveEvent = new DSSCommandEvents_MouseMoveEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseMoveEvent(this.parent, mouseMoveEvent);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, new DSSCommandEvents_MouseMoveEvent(button, shift, x, y));
         }
 
         public virtual void MouseUp(short button, short shift, float x, float y) {
-            DSSCommandEvents_MouseUpEvent mouseUpEvent = new DSSCommandEvents_MouseUpEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseUpEvent(this.parent, mouseUpEvent);
+            this.parent.RaiseOnMouseUpEvent(this.parent, new DSSCommandEvents_MouseUpEvent(button, shift, x, y));
         }
 
         public virtual void MarqueeCycleBegin() {
@@ -1580,13 +1577,11 @@ namespace AxThreed {
         }
 
         public virtual void MouseEnter(short button, short shift, float x, float y) {
-            DSSCommandEvents_MouseEnterEvent mouseEnterEvent = new DSSCommandEvents_MouseEnterEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseEnterEvent(this.parent, mouseEnterEvent);
+            this.parent.RaiseOnMouseEnterEvent(this.parent, new DSSCommandEvents_MouseEnterEvent(button, shift, x, y));
         }
 
         public virtual void MouseExit(short button, short shift, float x, float y) {
-            DSSCommandEvents_MouseExitEvent mouseExitEvent = new DSSCommandEvents_MouseExitEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseExit(this.parent, mouseExitEvent);
+            this.parent.RaiseOnMouseExit(this.parent, new DSSCommandEvents_MouseExitEvent(button, shift, x, y));
         }
 
         public virtual void OLEStartDrag(object data, ref int allowedEffects) {
