@@ -1977,45 +1977,45 @@ namespace AxThreed
 
         public virtual void OLEStartDrag(object data, ref int allowedEffects)
         {
-            DSSOptionEvents_OLEStartDragEvent oLEStartDragEvent = new DSSOptionEvents_OLEStartDragEvent(data, allowedEffects);
-            parent.RaiseOnOLEStartDrag(parent, oLEStartDragEvent);
-            allowedEffects = oLEStartDragEvent.allowedEffects;
+            DSSOptionEvents_OLEStartDragEvent oleStartDragEvent = new DSSOptionEvents_OLEStartDragEvent(data, allowedEffects);
+            parent.RaiseOnOLEStartDrag(parent, oleStartDragEvent);
+            allowedEffects = oleStartDragEvent.allowedEffects;
         }
 
         public virtual void OLEGiveFeedback(ref int effect, ref bool defaultCursors)
         {
-            DSSOptionEvents_OLEGiveFeedbackEvent oLEGiveFeedbackEvent = new DSSOptionEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
-            parent.RaiseOnOLEGiveFeedback(parent, oLEGiveFeedbackEvent);
-            effect = oLEGiveFeedbackEvent.effect;
-            defaultCursors = oLEGiveFeedbackEvent.defaultCursors;
+            DSSOptionEvents_OLEGiveFeedbackEvent oleGiveFeedbackEvent = new DSSOptionEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
+            parent.RaiseOnOLEGiveFeedback(parent, oleGiveFeedbackEvent);
+            effect = oleGiveFeedbackEvent.effect;
+            defaultCursors = oleGiveFeedbackEvent.defaultCursors;
         }
 
         public virtual void OLESetData(object data, ref short dataFormat)
         {
-            DSSOptionEvents_OLESetDataEvent oLESetDataEvent = new DSSOptionEvents_OLESetDataEvent(data, dataFormat);
-            parent.RaiseOnOLESetData(parent, oLESetDataEvent);
-            dataFormat = oLESetDataEvent.dataFormat;
+            DSSOptionEvents_OLESetDataEvent oleSetDataEvent = new DSSOptionEvents_OLESetDataEvent(data, dataFormat);
+            parent.RaiseOnOLESetData(parent, oleSetDataEvent);
+            dataFormat = oleSetDataEvent.dataFormat;
         }
 
         public virtual void OLECompleteDrag(ref int effect)
         {
-            DSSOptionEvents_OLECompleteDragEvent oLECompleteDragEvent = new DSSOptionEvents_OLECompleteDragEvent(effect);
-            parent.RaiseOnOLECompleteDrag(parent, oLECompleteDragEvent);
-            effect = oLECompleteDragEvent.effect;
+            DSSOptionEvents_OLECompleteDragEvent oleCompleteDragEvent = new DSSOptionEvents_OLECompleteDragEvent(effect);
+            parent.RaiseOnOLECompleteDrag(parent, oleCompleteDragEvent);
+            effect = oleCompleteDragEvent.effect;
         }
 
         public virtual void OLEDragOver(object data, ref int effect, short button, short shift, float x, float y, short state)
         {
-            DSSOptionEvents_OLEDragOverEvent oLEDragOverEvent = new DSSOptionEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
-            parent.RaiseOnOLEDragOver(parent, oLEDragOverEvent);
-            effect = oLEDragOverEvent.effect;
+            DSSOptionEvents_OLEDragOverEvent oleDragOverEvent = new DSSOptionEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+            parent.RaiseOnOLEDragOver(parent, oleDragOverEvent);
+            effect = oleDragOverEvent.effect;
         }
 
         public virtual void OLEDragDrop(object data, ref int effect, short button, short shift, float x, float y)
         {
-            DSSOptionEvents_OLEDragDropEvent oLEDragDropEvent = new DSSOptionEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
-            parent.RaiseOnOLEDragDrop(parent, oLEDragDropEvent);
-            effect = oLEDragDropEvent.effect;
+            DSSOptionEvents_OLEDragDropEvent oleDragDropEvent = new DSSOptionEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+            parent.RaiseOnOLEDragDrop(parent, oleDragDropEvent);
+            effect = oleDragDropEvent.effect;
         }
 
         public virtual void PictureFrameChanged()

@@ -1585,40 +1585,40 @@ namespace AxThreed {
         }
 
         public virtual void OLEStartDrag(object data, ref int allowedEffects) {
-            DSSCommandEvents_OLEStartDragEvent oLEStartDragEvent = new DSSCommandEvents_OLEStartDragEvent(data, allowedEffects);
-            this.parent.RaiseOnOLEStartDrag(this.parent, oLEStartDragEvent);
-            allowedEffects = oLEStartDragEvent.allowedEffects;
+            DSSCommandEvents_OLEStartDragEvent oleStartDragEvent = new DSSCommandEvents_OLEStartDragEvent(data, allowedEffects);
+            this.parent.RaiseOnOLEStartDrag(this.parent, oleStartDragEvent);
+            allowedEffects = oleStartDragEvent.allowedEffects;
         }
 
         public virtual void OLEGiveFeedback(ref int effect, ref bool defaultCursors) {
-            DSSCommandEvents_OLEGiveFeedbackEvent oLEGiveFeedbackEvent = new DSSCommandEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
-            this.parent.RaiseOnOLEGiveFeedback(this.parent, oLEGiveFeedbackEvent);
-            effect = oLEGiveFeedbackEvent.effect;
-            defaultCursors = oLEGiveFeedbackEvent.defaultCursors;
+            DSSCommandEvents_OLEGiveFeedbackEvent oleGiveFeedbackEvent = new DSSCommandEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
+            this.parent.RaiseOnOLEGiveFeedback(this.parent, oleGiveFeedbackEvent);
+            effect = oleGiveFeedbackEvent.effect;
+            defaultCursors = oleGiveFeedbackEvent.defaultCursors;
         }
 
         public virtual void OLESetData(object data, ref short dataFormat) {
-            DSSCommandEvents_OLESetDataEvent oLESetDataEvent = new DSSCommandEvents_OLESetDataEvent(data, dataFormat);
-            this.parent.RaiseOnOLESetData(this.parent, oLESetDataEvent);
-            dataFormat = oLESetDataEvent.dataFormat;
+            DSSCommandEvents_OLESetDataEvent oleSetDataEvent = new DSSCommandEvents_OLESetDataEvent(data, dataFormat);
+            this.parent.RaiseOnOLESetData(this.parent, oleSetDataEvent);
+            dataFormat = oleSetDataEvent.dataFormat;
         }
 
         public virtual void OLECompleteDrag(ref int effect) {
-            DSSCommandEvents_OLECompleteDragEvent oLECompleteDragEvent = new DSSCommandEvents_OLECompleteDragEvent(effect);
-            this.parent.RaiseOnOLECompleteDrag(this.parent, oLECompleteDragEvent);
-            effect = oLECompleteDragEvent.effect;
+            DSSCommandEvents_OLECompleteDragEvent oleCompleteDragEvent = new DSSCommandEvents_OLECompleteDragEvent(effect);
+            this.parent.RaiseOnOLECompleteDrag(this.parent, oleCompleteDragEvent);
+            effect = oleCompleteDragEvent.effect;
         }
 
         public virtual void OLEDragOver(object data, ref int effect, short button, short shift, float x, float y, short state) {
-            DSSCommandEvents_OLEDragOverEvent oLEDragOverEvent = new DSSCommandEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
-            this.parent.RaiseOnOLEDragOver(this.parent, oLEDragOverEvent);
-            effect = oLEDragOverEvent.effect;
+            DSSCommandEvents_OLEDragOverEvent oleDragOverEvent = new DSSCommandEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+            this.parent.RaiseOnOLEDragOver(this.parent, oleDragOverEvent);
+            effect = oleDragOverEvent.effect;
         }
 
         public virtual void OLEDragDrop(object data, ref int effect, short button, short shift, float x, float y) {
-            DSSCommandEvents_OLEDragDropEvent oLEDragDropEvent = new DSSCommandEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
-            this.parent.RaiseOnOLEDragDrop(this.parent, oLEDragDropEvent);
-            effect = oLEDragDropEvent.effect;
+            DSSCommandEvents_OLEDragDropEvent oleDragDropEvent = new DSSCommandEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+            this.parent.RaiseOnOLEDragDrop(this.parent, oleDragDropEvent);
+            effect = oleDragDropEvent.effect;
         }
 
         public virtual void PictureFrameChanged() {
